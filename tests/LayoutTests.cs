@@ -141,7 +141,7 @@ public unsafe class LayoutTests
 	/// Fills a source block of size bytes with bytes of its own, copies it into a guarded target by
 	/// copy, and checks that every byte arrived and no guard byte was touched.
 	/// </summary>
-	private static void Carries<T>(int size, Action<IntPtr, IntPtr> copy) where T : unmanaged
+	private static void Carries(int size, Action<IntPtr, IntPtr> copy)
 	{
 		byte* source = stackalloc byte[size];
 		byte* target = stackalloc byte[size + 2 * Guard];
@@ -163,8 +163,8 @@ public unsafe class LayoutTests
 
 	private static void CarriesWhole<T>(int size) where T : unmanaged
 	{
-		Carries<T>(size, (from, to) => *(T*)to = *(T*)from);
-		Carries<T>(size, (from, to) => Marshal.StructureToPtr(Marshal.PtrToStructure<T>(from), to, false));
+		Carries(size, (from, to) => *(T*)to = *(T*)from);
+		Carries(size, (from, to) => Marshal.StructureToPtr(Marshal.PtrToStructure<T>(from), to, false));
 	}
 
 	[Fact]
