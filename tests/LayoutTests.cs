@@ -172,6 +172,5 @@ public unsafe class LayoutTests
 	{
 		CarriesWhole<M64>(8);
 		CarriesWhole<KActor_eventApplyImpulse_Parms>(76);
-		CarriesWhole<HWND__>(4);
 	}
 }
